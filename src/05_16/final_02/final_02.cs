@@ -1,0 +1,27 @@
+using System.IO;
+using Microsoft.SmallBasic.Library.Internal;
+using Microsoft.SmallBasic.Library;
+
+internal sealed class _SmallBasicProgram 
+{
+	static Microsoft.SmallBasic.Library.Primitive sourcefilepath;
+	static Microsoft.SmallBasic.Library.Primitive destinationfilepath;
+	static Microsoft.SmallBasic.Library.Primitive directorypath;
+
+	internal static void _Main()
+	{
+		Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
+		sourcefilepath = ((Microsoft.SmallBasic.Library.Primitive)"C:\\Users\\Student\\Desktop\\FolderA\\FileA.txt");
+		destinationfilepath = ((Microsoft.SmallBasic.Library.Primitive)"C:\\Users\\Student\\Desktop\\FolderB\\FileA_copy.txt");
+		directorypath = ((Microsoft.SmallBasic.Library.Primitive)"C:\\Users\\Student\\Desktop\\FolderB");
+		Microsoft.SmallBasic.Library.TextWindow.WriteLine((((Microsoft.SmallBasic.Library.Primitive)"Copying staus:") + Microsoft.SmallBasic.Library.File.CopyFile(((Microsoft.SmallBasic.Library.Primitive)sourcefilepath), ((Microsoft.SmallBasic.Library.Primitive)destinationfilepath))));
+		Microsoft.SmallBasic.Library.TextWindow.WriteLine((((Microsoft.SmallBasic.Library.Primitive)"New file's path:") + Microsoft.SmallBasic.Library.File.GetFiles(((Microsoft.SmallBasic.Library.Primitive)directorypath))));
+		Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
+		Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
+	}
+
+
+	public _SmallBasicProgram()
+	{
+	}
+}//_SmallBasicProgram
