@@ -21,6 +21,11 @@ internal sealed class _SmallBasicProgram
 	}
 
 
+	static void Main()
+	{
+		_Main();
+	}
+
 	public _SmallBasicProgram()
 	{
 	}
