@@ -14,8 +14,8 @@ internal sealed class _SmallBasicProgram
 		sourcefilepath = ((Microsoft.SmallBasic.Library.Primitive)"C:\\Users\\Student\\Desktop\\FolderA\\FileA.txt");
 		destinationfilepath = ((Microsoft.SmallBasic.Library.Primitive)"C:\\Users\\Student\\Desktop\\FolderB\\FileA_copy.txt");
 		directorypath = ((Microsoft.SmallBasic.Library.Primitive)"C:\\Users\\Student\\Desktop\\FolderB");
-		Microsoft.SmallBasic.Library.TextWindow.WriteLine((((Microsoft.SmallBasic.Library.Primitive)"Copying staus:") + Microsoft.SmallBasic.Library.File.CopyFile(((Microsoft.SmallBasic.Library.Primitive)sourcefilepath), ((Microsoft.SmallBasic.Library.Primitive)destinationfilepath))));
-		Microsoft.SmallBasic.Library.TextWindow.WriteLine((((Microsoft.SmallBasic.Library.Primitive)"New file's path:") + Microsoft.SmallBasic.Library.File.GetFiles(((Microsoft.SmallBasic.Library.Primitive)directorypath))));
+		Microsoft.SmallBasic.Library.TextWindow.WriteLine("Copying staus:" + Microsoft.SmallBasic.Library.File.CopyFile(sourcefilepath, destinationfilepath));
+		Microsoft.SmallBasic.Library.TextWindow.WriteLine("New file's path:" + Microsoft.SmallBasic.Library.File.GetFiles(directorypath));
 		Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
 		Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
 	}
